@@ -1,0 +1,7 @@
+namespace PontoApp.Model
+{
+    public interface IHttpResponse
+    {
+        ServerError Error { get; set; }
+    }
+}

@@ -1,0 +1,8 @@
+namespace PontoApp.Model
+{
+    public enum LogicalOperatorEnum
+    { 
+        And,
+        Or
+    }
+}

@@ -1,0 +1,15 @@
+namespace PontoApp.Model
+{
+    public enum OptionCriterioFiltroColaboradorPontoEnum
+    {
+       Nao,
+       Sim,
+       SeguirEmpresaDepartamentoSetor,
+       SimNao,
+       SimNaoSeguirEmpresaDepartamentoSetor,
+       SimSeguirEmpresaDepartamentoSetor,
+       NaoSeguirEmpresaDepartamentoSetor,
+       Nenhum,
+
+    }
+}

@@ -1,0 +1,10 @@
+namespace PontoApp.Model
+{
+    public enum OrigemRegistroDePonto
+    {
+        Nenhuma,
+        Aplicativo,
+        Web,
+        Importacao
+    }
+}

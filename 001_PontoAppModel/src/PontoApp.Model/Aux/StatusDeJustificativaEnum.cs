@@ -1,0 +1,10 @@
+namespace PontoApp.Model
+{
+    public enum StatusDeJustificativaDePonto
+    {
+        SemJustificativa,
+        Aguardando,
+        Aprovada,
+        Reprovada
+    }
+}

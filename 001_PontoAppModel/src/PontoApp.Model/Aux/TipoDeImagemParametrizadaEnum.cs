@@ -1,0 +1,12 @@
+namespace PontoApp.Model
+{
+    public enum TipoDeImagemParametrizadaEnum
+    {
+        ImagemTelaDeLogin,
+        ImagemTelaDeDashboard,
+        ImagemLogoAppbar,
+        ImagemLogoRelatorio,
+        AnimacaoTelaDeLoginUrl,
+        AnimacaoTelaDeDashboardUrl,
+    }
+}

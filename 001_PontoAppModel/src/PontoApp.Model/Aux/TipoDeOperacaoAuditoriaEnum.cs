@@ -1,0 +1,14 @@
+using System.ComponentModel;
+
+namespace PontoApp.Model
+{
+    public enum TipoDeOperacaoAuditoriaEnum
+    {
+        [Description("INCLUSÃO")]
+        Inclusao = 1,
+        [Description("ALTERAÇÃO")]
+        Alteracao,
+        [Description("EXCLUSÃO")]
+        Exclusao
+    }
+}

@@ -1,0 +1,9 @@
+namespace PontoApp.Model
+{
+    public enum TipoRegistroDePonto
+    {
+        Nenhum,
+        Automatico,
+        Manual
+    }
+}

@@ -1,0 +1,21 @@
+using System;
+using System.Collections.Generic;
+
+namespace PontoApp.Model
+{
+    public class AuditoriaColaboradoresFiltroDTO
+    {
+        public int EmpresaId { get; set; }
+        public int UsuarioId { get; set; }
+        public DateTime? DataInicial { get; set; }
+        public DateTime? DataFinal { get; set; }
+        public string HorarioInicial { get; set; } = "00:00";
+        public string HorarioFinal { get; set; } = "23:59";
+
+        public string FiltroExterno { get; set; }
+
+        public IEnumerable<KeyValuePair<int, string>> Operacoes { get; set; }
+        public IEnumerable<KeyValuePair<int, string>> Usuarios { get; set; }
+        public IEnumerable<KeyValuePair<int, string>> Colaboradores { get; set; } = new List<KeyValuePair<int, string>>();
+    }
+}

@@ -1,0 +1,18 @@
+using System;
+using System.Collections.Generic;
+
+namespace PontoApp.Model
+{
+    public class AuditoriaDepartamentosFiltroDTO
+    {
+        public DateTime? DataInicial { get; set; }
+        public DateTime? DataFinal { get; set; }
+        public string HorarioInicial { get; set; } = "00:00";
+        public string HorarioFinal { get; set; } = "23:59";
+        public IEnumerable<KeyValuePair<int, string>> Operacoes { get; set; }
+        public IEnumerable<KeyValuePair<int, string>> Usuarios { get; set; }
+        public int EmpresaId { get; set; }
+        public int UsuarioId { get; set; }
+        public IEnumerable<KeyValuePair<int, string>> Departamentos { get; set; } = new List<KeyValuePair<int, string>>();
+    }
+}

@@ -1,0 +1,9 @@
+namespace PontoApp.Model
+{
+    public class FotografiaDePerfilRequest : FotografiaDePerfilDTO
+    {
+        public FotografiaDePerfilRequest(): base()
+        {
+        }
+    }
+}

@@ -1,0 +1,9 @@
+namespace PontoApp.Model
+{
+    public class RegistrarGeolocalizacaoPontoRequest : RegistroDePontoGeolocalizacaoDTO
+    {
+        public RegistrarGeolocalizacaoPontoRequest() : base()
+        {
+        }
+    }
+}

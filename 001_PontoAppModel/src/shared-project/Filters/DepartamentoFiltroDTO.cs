@@ -1,0 +1,13 @@
+namespace PontoApp.Model
+{
+    using System.Collections.Generic;
+
+    public class DepartamentoFiltroDTO
+    {
+        public IEnumerable<KeyValuePair<int, string>> DepartamentoId { get; set; }
+
+        public DepartamentoFiltroDTO()
+        {
+        }
+    }
+}
