@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.ComponentModel;
 using System.Globalization;
 
 namespace PontoApp.Model
@@ -277,6 +278,11 @@ namespace PontoApp.Model
       return "0" + weekNumber.ToString();
     }
 
+    public static int GetDayNumberOfWeek(this DateTime date)
+    {
+      return ((int)date.DayOfWeek + 6) % 7;
+    }
+
     public static int ObtemNumeroDeSemanasDoMes(int year, int month)
     {
       var firstDayOfTheMonth = new DateTime(year, month, 1);
@@ -539,8 +545,8 @@ namespace PontoApp.Model
     {
         CultureInfo ci = new CultureInfo("pt-BR");
         System.Globalization.DateTimeFormatInfo dtfi = ci.DateTimeFormat;
-        dtfi.AbbreviatedDayNames = new string[] { "SEG", "TER", "QUA", "QUI", "SEX", "SÁB", "DOM" };
-        dtfi.DayNames = new string[] { "Segunda-Feira", "Terça-Feira", "Quarta-Feira", "Quinta-Feira", "Sexta-Feira", "Sábado", "Domingo" };
+        dtfi.AbbreviatedDayNames = new string[] { "DOM", "SEG", "TER", "QUA", "QUI", "SEX", "SÁB" };
+        dtfi.DayNames = new string[] { "Domingo", "Segunda-Feira", "Terça-Feira", "Quarta-Feira", "Quinta-Feira", "Sexta-Feira", "Sábado" };
         dtfi.AbbreviatedMonthNames = dtfi.AbbreviatedMonthGenitiveNames = dtfi.MonthNames = dtfi.MonthGenitiveNames =
         new string[] { "JANEIRO", "FEVEREIRO", "MARÇO", "ABRIL", "MAIO", "JUNHO", "JULHO", "AGOSTO", "SETEMBRO", "OUTUBRO", "NOVEMBRO", "DEZEMBRO", "" };
         dtfi.AMDesignator = "";
@@ -568,6 +574,16 @@ namespace PontoApp.Model
         ci.NumberFormat.NumberNegativePattern = 0;
 
         return ci;
+    }
+  }
+
+  public static class EnumHelper
+  {
+    public static string GetDescription(this Enum value)
+    {
+      var campo = value.GetType().GetField(value.ToString());
+      var descricao = campo != null ? (DescriptionAttribute)Attribute.GetCustomAttribute(campo, typeof(DescriptionAttribute)) : null;
+      return descricao != null ? descricao.Description : value.ToString();
     }
   }
 

@@ -53,6 +53,7 @@ namespace PontoApp.Model {
             this.AuditoriaDataPara = perfil.AuditoriaDataPara;
             this.EmpresaId = perfil.EmpresaId;
             this.EmpresaNome = perfil.EmpresaNome;
+            this.PerfilId = perfil.PerfilId;
             this.Nome = perfil.Nome;
             this.NomePara = perfil.NomePara;
         }

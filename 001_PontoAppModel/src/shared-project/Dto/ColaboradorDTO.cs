@@ -1,6 +1,5 @@
 namespace PontoApp.Model
 {
-    using PontoApp.Framework;
     using System.Collections.Generic;
 
     public class ColaboradorDTO

@@ -1,4 +1,3 @@
-using PontoApp.Framework;
 using System;
 
 namespace PontoApp.Model

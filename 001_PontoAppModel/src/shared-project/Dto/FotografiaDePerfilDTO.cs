@@ -1,6 +1,5 @@
 namespace PontoApp.Model
 {
-    using PontoApp.Framework;
 
     public class FotografiaDePerfilDTO
     {

@@ -214,4 +214,12 @@ namespace PontoApp.Model
             };
         }
     }
+
+    public class ParametroDTOCapturaDeFoto
+    {
+    }
+
+    public class ParametroDTOAjusteDeFoto
+    {
+    }
 }

@@ -90,10 +90,10 @@ namespace PontoApp.Model
 		public int ExigenciaRegistrarPontoAppPara { get; set; }
 		public bool RegistrarPontoApp { get; set; }
 		public bool RegistrarPontoAppPara { get; set; }
-		public int ExigenciaRegistrarNorlaNo { get; set; }
-		public int ExigenciaRegistrarNorlaNoPara { get; set; }
-		public bool RegistrarNorlaNo { get; set; }
-		public bool RegistrarNorlaNoPara { get; set; }
+		public int ExigenciaRegistrarPontoWeb { get; set; }
+		public int ExigenciaRegistrarPontoWebPara { get; set; }
+		public bool RegistrarPontoWeb { get; set; }
+		public bool RegistrarPontoWebPara { get; set; }
 		public int ExigenciaRegistrarJustificativaApp { get; set; }
 		public int ExigenciaRegistrarJustificativaAppPara { get; set; }
 		public bool RegistrarJustificativaApp { get; set; }
@@ -189,10 +189,10 @@ namespace PontoApp.Model
 			ExigenciaRegistrarPontoAppPara = colaborador.ExigenciaRegistrarPontoAppPara;
 			RegistrarPontoApp = colaborador.RegistrarPontoApp;
 			RegistrarPontoAppPara = colaborador.RegistrarPontoAppPara;
-			ExigenciaRegistrarNorlaNo = colaborador.ExigenciaRegistrarNorlaNo;
-			ExigenciaRegistrarNorlaNoPara = colaborador.ExigenciaRegistrarNorlaNoPara;
-			RegistrarNorlaNo = colaborador.RegistrarNorlaNo;
-			RegistrarNorlaNoPara = colaborador.RegistrarNorlaNoPara;
+			ExigenciaRegistrarPontoWeb = colaborador.ExigenciaRegistrarPontoWeb;
+			ExigenciaRegistrarPontoWebPara = colaborador.ExigenciaRegistrarPontoWebPara;
+			RegistrarPontoWeb = colaborador.RegistrarPontoWeb;
+			RegistrarPontoWebPara = colaborador.RegistrarPontoWebPara;
 			ExigenciaRegistrarJustificativaApp = colaborador.ExigenciaRegistrarJustificativaApp;
 			ExigenciaRegistrarJustificativaAppPara = colaborador.ExigenciaRegistrarJustificativaAppPara;
 			RegistrarJustificativaApp = colaborador.RegistrarJustificativaApp;
@@ -286,10 +286,10 @@ namespace PontoApp.Model
 			ExigenciaRegistrarPontoAppPara = colaborador.ExigenciaRegistrarPontoAppPara;
 			RegistrarPontoApp = colaborador.RegistrarPontoApp;
 			RegistrarPontoAppPara = colaborador.RegistrarPontoAppPara;
-			ExigenciaRegistrarNorlaNo = colaborador.ExigenciaRegistrarNorlaNo;
-			ExigenciaRegistrarNorlaNoPara = colaborador.ExigenciaRegistrarNorlaNoPara;
-			RegistrarNorlaNo = colaborador.RegistrarNorlaNo;
-			RegistrarNorlaNoPara = colaborador.RegistrarNorlaNoPara;
+			ExigenciaRegistrarPontoWeb = colaborador.ExigenciaRegistrarPontoWeb;
+			ExigenciaRegistrarPontoWebPara = colaborador.ExigenciaRegistrarPontoWebPara;
+			RegistrarPontoWeb = colaborador.RegistrarPontoWeb;
+			RegistrarPontoWebPara = colaborador.RegistrarPontoWebPara;
 			ExigenciaRegistrarJustificativaApp = colaborador.ExigenciaRegistrarJustificativaApp;
 			ExigenciaRegistrarJustificativaAppPara = colaborador.ExigenciaRegistrarJustificativaAppPara;
 			RegistrarJustificativaApp = colaborador.RegistrarJustificativaApp;

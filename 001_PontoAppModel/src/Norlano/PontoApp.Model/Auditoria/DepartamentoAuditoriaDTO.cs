@@ -38,8 +38,8 @@ namespace PontoApp.Model
 		public bool ReceberComprovantePorEmailPara { get; set; }
 		public bool RegistrarPontoApp { get; set; }
 		public bool RegistrarPontoAppPara { get; set; }
-		public bool RegistrarNorlaNo { get; set; }
-		public bool RegistrarNorlaNoPara { get; set; }
+		public bool RegistrarPontoWeb { get; set; }
+		public bool RegistrarPontoWebPara { get; set; }
 		public bool RegistrarJustificativaApp { get; set; }
 		public bool RegistrarJustificativaAppPara { get; set; }
 		public bool RegistrarJustificativaWeb { get; set; }
@@ -74,8 +74,8 @@ namespace PontoApp.Model
 			ReceberComprovantePorEmailPara = departamento.ReceberComprovantePorEmailPara;
 			RegistrarPontoApp = departamento.RegistrarPontoApp;
 			RegistrarPontoAppPara = departamento.RegistrarPontoAppPara;
-			RegistrarNorlaNo = departamento.RegistrarNorlaNo;
-			RegistrarNorlaNoPara = departamento.RegistrarNorlaNoPara;
+			RegistrarPontoWeb = departamento.RegistrarPontoWeb;
+			RegistrarPontoWebPara = departamento.RegistrarPontoWebPara;
 			RegistrarJustificativaApp = departamento.RegistrarJustificativaApp;
 			RegistrarJustificativaAppPara = departamento.RegistrarJustificativaAppPara;
 			RegistrarJustificativaWeb = departamento.RegistrarJustificativaWeb;
@@ -91,6 +91,7 @@ namespace PontoApp.Model
 			AuditoriaData = departamento.AuditoriaData;
 			AuditoriaDataPara = departamento.AuditoriaDataPara;
 			EmpresaId = departamento.EmpresaId;
+			DepartamentoId = departamento.DepartamentoId;
 			Nome = departamento.Nome;
 			NomePara = departamento.NomePara;
 			Codigo = departamento.Codigo;
@@ -109,8 +110,8 @@ namespace PontoApp.Model
 			ReceberComprovantePorEmailPara = departamento.ReceberComprovantePorEmailPara;
 			RegistrarPontoApp = departamento.RegistrarPontoApp;
 			RegistrarPontoAppPara = departamento.RegistrarPontoAppPara;
-			RegistrarNorlaNo = departamento.RegistrarNorlaNo;
-			RegistrarNorlaNoPara = departamento.RegistrarNorlaNoPara;
+			RegistrarPontoWeb = departamento.RegistrarPontoWeb;
+			RegistrarPontoWebPara = departamento.RegistrarPontoWebPara;
 			RegistrarJustificativaApp = departamento.RegistrarJustificativaApp;
 			RegistrarJustificativaAppPara = departamento.RegistrarJustificativaAppPara;
 			RegistrarJustificativaWeb = departamento.RegistrarJustificativaWeb;

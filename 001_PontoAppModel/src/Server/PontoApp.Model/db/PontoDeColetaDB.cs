@@ -1,4 +1,3 @@
-using PontoApp.Utility;
 using System;
 using System.ComponentModel.DataAnnotations;
 using System.ComponentModel.DataAnnotations.Schema;

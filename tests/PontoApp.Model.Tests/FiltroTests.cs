@@ -1,0 +1,39 @@
+using Xunit;
+
+namespace PontoApp.Model.Tests
+{
+    public class FiltroTests
+    {
+        [Fact]
+        public void FiltroDeColaboradorComESemCriterio()
+        {
+            var nenhum = OptionCriterioFiltroColaboradorPontoEnum.Nenhum;
+            var filtro = new CriteriosDeFiltroDeColaborador { ExigenciaFotografia = nenhum, ExigenciaReconhecimentoFacial = nenhum, ExigenciaGeoLocalizacao = nenhum, ExigenciaDistancia = nenhum, SairAoRegistrarPonto = nenhum };
+            Assert.False(filtro.ExisteAlgumCriterioDeFiltroAdidionalEspecificado);
+
+            filtro.Cpf = "529";
+            Assert.True(filtro.ExisteAlgumCriterioDeFiltroAdidionalEspecificado);
+        }
+
+        [Fact]
+        public void FiltroDeRegistroDePontoComESemCriterio()
+        {
+            var filtro = new CriteriosDeFiltroDeRegistroDePonto();
+            Assert.False(filtro.ExisteAlgumCriterioDeFiltroAdidionalEspecificado);
+            Assert.False(filtro.ExisteTipoEspecificado);
+
+            filtro.IdsSetor.Add(8);
+            Assert.True(filtro.ExisteAlgumCriterioDeFiltroAdidionalEspecificado);
+
+            filtro.JustificativaReprovada = true;
+            Assert.True(filtro.ExisteTipoEspecificado);
+        }
+
+        [Fact]
+        public void OrigemEspecificadaContaComoCriterio()
+        {
+            var filtro = new CriteriosDeFiltroDeRegistroDePonto { Origem = ((int)OrigemRegistroDePonto.Web).ToString() };
+            Assert.True(filtro.ExisteAlgumCriterioDeFiltroAdidionalEspecificado);
+        }
+    }
+}
