@@ -139,6 +139,14 @@ namespace PontoApp.Model.Tests
 
             var todoDiaDaSemana = DateTimeHelper.ObtemDatasRecorrentes(segunda, false, false, true, false, false, false, false, false, false, false, 3, TipoDePeriodicidadeEnum.Semanas);
             Assert.Equal(new[] { segunda, segunda.AddDays(7), segunda.AddDays(14) }, todoDiaDaSemana);
+
+            // o dia 31 volta nos meses que o têm, e o 29/02 nos anos bissextos
+            var fimDeMes = new DateTime(2024, 1, 31);
+            var todoDia31 = DateTimeHelper.ObtemDatasRecorrentes(fimDeMes, false, true, false, false, false, false, false, false, false, false, 3, TipoDePeriodicidadeEnum.Meses);
+            Assert.Equal(new[] { fimDeMes, new DateTime(2024, 2, 29), new DateTime(2024, 3, 31) }, todoDia31);
+
+            var todo29DeFevereiro = DateTimeHelper.ObtemDatasRecorrentes(new DateTime(2024, 2, 29), true, false, false, false, false, false, false, false, false, false, 5, TipoDePeriodicidadeEnum.Anos);
+            Assert.Equal(new[] { new DateTime(2025, 2, 28), new DateTime(2028, 2, 29) }, new[] { todo29DeFevereiro[1], todo29DeFevereiro[4] });
         }
 
         [Fact]

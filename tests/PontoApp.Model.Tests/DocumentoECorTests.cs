@@ -27,6 +27,10 @@ namespace PontoApp.Model.Tests
             Assert.False(ValidatorHelper.CpfIsValid("111.111.111-11"));
             Assert.False(ValidatorHelper.CpfIsValid("5299822472"));
             Assert.False(ValidatorHelper.CnpjIsValid("1122233300018"));
+            // letra no lugar de um dígito recusa o documento
+            Assert.False(ValidatorHelper.CpfIsValid("52998A24725"));
+            Assert.False(ValidatorHelper.PisIsValid("12045A78905"));
+            Assert.False(ValidatorHelper.CnpjIsValid("11.222.33A/0001-81"));
             Assert.False(ValidatorHelper.EmailIsValid("ana@@empresa.com"));
             Assert.False(ValidatorHelper.EmailIsValid("ana@empresa"));
             Assert.False(ValidatorHelper.EmailIsValid("a@b.c"));

@@ -78,13 +78,19 @@ namespace PontoApp.Model.Tests
         [Fact]
         public void ParametroParaDtoComApelidos()
         {
-            var parametro = new ParametroDB { ParametroId = 1, ClienteId = "C1", NomeCliente = "Acme", NomeVersao = "PontoApp", NumeroVersao = "2.1", Ambiente = "Produção", LatitudePontoColeta = -23.5, EnviarEmails = true, ApiRelatorioTempoEspera = 30, AnimacaoLoginUrl = "login.json", UsuarioAlteracao = "admin" };
+            var parametro = new ParametroDB { ParametroId = 1, ClienteId = "C1", NomeCliente = "Acme", NomeVersao = "PontoApp", NumeroVersao = "2.1", Ambiente = "Produção", LatitudePontoColeta = -23.5, EnviarEmails = true, ApiRelatorioTempoEspera = 30, AnimacaoLoginUrl = "login.json", UsuarioAlteracao = "admin",
+                FaceApiHttpClientTimeout = 20, ApiKeyGoogle = "chave-maps", FotografiaColaboradorEmDisco = true, FotografiaColaboradorRedimensionar = true, PastaFotografiaDeColaborador = "fotos", PastaFaceDeColaborador = "faces", FotografiaColaboradorLargura = 480, FotografiaColaboradorAltura = 640,
+                PastaGeolocalizacaoDePonto = "mapas", GeolocalizacaoDoPontoLargura = 600, GeolocalizacaoDoPontoAltura = 300, PastaFotografiaDePonto = "pontos", FotografiaDoPontoRedimensionar = true, FotografiaDoPontoLargura = 320, FotografiaDoPontoAltura = 240 };
             var dto = ParametroDTO.Get(parametro);
 
             Assert.Equal((1, "C1", -23.5, 30), (dto.ParametroId, dto.ClienteId, dto.LatitudePontoColeta, dto.ApiRelatorioTempoEspera));
             Assert.True(dto.EnviarEmails);
             Assert.Equal(("login.json", "admin"), (dto.AnimacaoLoginUrl, dto.UsuarioAlteracao));
             Assert.Equal(("Acme", "PontoApp", "2.1", "Produção"), (dto.Cliente, dto.Titulo, dto.Versao, dto.Descricao));
+            Assert.Equal((20, "chave-maps"), (dto.FaceApiHttpClientTimeout, dto.ApiKeyGoogle));
+            Assert.Equal((true, true, "fotos", "faces", 480, 640), (dto.FotografiaColaboradorEmDisco, dto.FotografiaColaboradorRedimensionar, dto.PastaFotografiaDeColaborador, dto.PastaFaceDeColaborador, dto.FotografiaColaboradorLargura, dto.FotografiaColaboradorAltura));
+            Assert.Equal(("mapas", 600, 300), (dto.PastaGeolocalizacaoDePonto, dto.GeolocalizacaoDoPontoLargura, dto.GeolocalizacaoDoPontoAltura));
+            Assert.Equal(("pontos", true, 320, 240), (dto.PastaFotografiaDePonto, dto.FotografiaDoPontoRedimensionar, dto.FotografiaDoPontoLargura, dto.FotografiaDoPontoAltura));
             Assert.NotNull(dto.ParametrosCapturaDeFoto);
             Assert.Empty(dto.LoginImage);
 

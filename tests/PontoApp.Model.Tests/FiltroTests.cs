@@ -7,8 +7,7 @@ namespace PontoApp.Model.Tests
         [Fact]
         public void FiltroDeColaboradorComESemCriterio()
         {
-            var nenhum = OptionCriterioFiltroColaboradorPontoEnum.Nenhum;
-            var filtro = new CriteriosDeFiltroDeColaborador { ExigenciaFotografia = nenhum, ExigenciaReconhecimentoFacial = nenhum, ExigenciaGeoLocalizacao = nenhum, ExigenciaDistancia = nenhum, SairAoRegistrarPonto = nenhum };
+            var filtro = new CriteriosDeFiltroDeColaborador();
             Assert.False(filtro.ExisteAlgumCriterioDeFiltroAdidionalEspecificado);
 
             filtro.Cpf = "529";

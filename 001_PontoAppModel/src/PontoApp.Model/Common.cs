@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Globalization;
+using System.Linq;
 
 namespace PontoApp.Model
 {
@@ -375,12 +376,14 @@ namespace PontoApp.Model
         for (int i = 1; i <= quantidade; i++)
         {
           listaDataRecorrente.Add(maxDate);
-          maxDate = maxDate.AddYears(1);
+          maxDate = dataInicial.AddYears(i);
         }
       }
 
       if (agendarParaTodoDia)
       {
+        var primeiraData = dataInicial;
+        var meses = 0;
         switch(tipoDePeriodicidade)
         {
           case TipoDePeriodicidadeEnum.Dias:
@@ -388,7 +391,7 @@ namespace PontoApp.Model
             while (dataInicial <= maxDate)
             {
               listaDataRecorrente.Add(dataInicial);
-              dataInicial = dataInicial.AddMonths(1);
+              dataInicial = primeiraData.AddMonths(++meses);
             }
             break;
           case TipoDePeriodicidadeEnum.Semanas:
@@ -396,7 +399,7 @@ namespace PontoApp.Model
             while (dataInicial <= maxDate)
             {
               listaDataRecorrente.Add(dataInicial);
-              dataInicial = dataInicial.AddMonths(1);
+              dataInicial = primeiraData.AddMonths(++meses);
             }
             break;
           case TipoDePeriodicidadeEnum.Meses:
@@ -404,7 +407,7 @@ namespace PontoApp.Model
             while (dataInicial <= maxDate)
             {
               listaDataRecorrente.Add(dataInicial);
-              dataInicial = dataInicial.AddMonths(1);
+              dataInicial = primeiraData.AddMonths(++meses);
             }
             break;
           case TipoDePeriodicidadeEnum.Anos:
@@ -412,7 +415,7 @@ namespace PontoApp.Model
             while (dataInicial <= maxDate)
             {
               listaDataRecorrente.Add(dataInicial);
-              dataInicial = dataInicial.AddMonths(1);
+              dataInicial = primeiraData.AddMonths(++meses);
             }
             break;
         }
@@ -672,7 +675,7 @@ namespace PontoApp.Model
 
       if (!String.IsNullOrEmpty(cpf))
       {
-        if (cpf.Length == 11)
+        if (cpf.Length == 11 && cpf.All(char.IsAsciiDigit))
         {
           int[] multiplicador1 = new int[9] { 10, 9, 8, 7, 6, 5, 4, 3, 2 };
           int[] multiplicador2 = new int[10] { 11, 10, 9, 8, 7, 6, 5, 4, 3, 2 };
@@ -753,6 +756,11 @@ namespace PontoApp.Model
             .Replace("-", "")
             .Replace(".", "")
             .PadLeft(11, '0');
+
+        if (!pis.All(char.IsAsciiDigit))
+        {
+          return false;
+        }
 
         int locSoma = 0;
         for (int i = 0; i < 10; i++)
@@ -835,7 +843,7 @@ namespace PontoApp.Model
           6, 5, 4, 3, 2, 9, 8, 7, 6, 5, 4, 3, 2
       };
 
-      if (cnpj.Length != 14)
+      if (cnpj.Length != 14 || !cnpj.All(char.IsAsciiDigit))
       {
         return false;
       }

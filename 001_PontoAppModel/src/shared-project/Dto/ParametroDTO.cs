@@ -153,6 +153,7 @@ namespace PontoApp.Model
                 FotografiaPontoUrl = parametro.FotografiaPontoUrl,
                 ServicoDeReconhecimentoFacialUrl = parametro.ServicoDeReconhecimentoFacialUrl,
                 ServicoDeReconhecimentoFacialAtivo = parametro.ServicoDeReconhecimentoFacialAtivo,
+                FaceApiHttpClientTimeout = parametro.FaceApiHttpClientTimeout,
                 LogoAvatar = parametro.LogoAvatar,
                 FotografiaAvatar = parametro.FotografiaAvatar,
                 ExportacaoPontoPis = parametro.ExportacaoPontoPis,
@@ -178,10 +179,25 @@ namespace PontoApp.Model
                 ApiRelatorioTempoEspera = parametro.ApiRelatorioTempoEspera,
                 ApiRelatorioTempoEsperaPing = parametro.ApiRelatorioTempoEsperaPing,
                 ApiRelatorioGerarRelatorioNoServidor = parametro.ApiRelatorioGerarRelatorioNoServidor,
+                ApiKeyGoogle = parametro.ApiKeyGoogle,
 
                 FotografiaColaboradorEmDisco = parametro.FotografiaColaboradorEmDisco,
+                FotografiaColaboradorRedimensionar = parametro.FotografiaColaboradorRedimensionar,
+                PastaFotografiaDeColaborador = parametro.PastaFotografiaDeColaborador,
+                PastaFaceDeColaborador = parametro.PastaFaceDeColaborador,
+                FotografiaColaboradorLargura = parametro.FotografiaColaboradorLargura,
+                FotografiaColaboradorAltura = parametro.FotografiaColaboradorAltura,
+
                 GeolocalizacaoDoPontoEmDisco = parametro.GeolocalizacaoDoPontoEmDisco,
+                PastaGeolocalizacaoDePonto = parametro.PastaGeolocalizacaoDePonto,
+                GeolocalizacaoDoPontoLargura = parametro.GeolocalizacaoDoPontoLargura,
+                GeolocalizacaoDoPontoAltura = parametro.GeolocalizacaoDoPontoAltura,
+
                 FotografiaDoPontoEmDisco = parametro.FotografiaDoPontoEmDisco,
+                PastaFotografiaDePonto = parametro.PastaFotografiaDePonto,
+                FotografiaDoPontoRedimensionar = parametro.FotografiaDoPontoRedimensionar,
+                FotografiaDoPontoLargura = parametro.FotografiaDoPontoLargura,
+                FotografiaDoPontoAltura = parametro.FotografiaDoPontoAltura,
 
                 DataInclusao = parametro.DataInclusao,
                 UsuarioInclusao = parametro.UsuarioInclusao,

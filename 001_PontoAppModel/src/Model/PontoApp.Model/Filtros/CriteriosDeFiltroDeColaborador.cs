@@ -181,18 +181,18 @@ namespace PontoApp.Model
             //Permissões
 
             
-            ExigenciaFotografia = OptionCriterioFiltroColaboradorPontoEnum.Nao;
+            ExigenciaFotografia = OptionCriterioFiltroColaboradorPontoEnum.Nenhum;
             
             ConsultarPonto = OptionCriterioFiltroColaboradorPontoEnum.Nenhum;
             RegistrarPonto = OptionCriterioFiltroColaboradorPontoEnum.Nenhum;
             JustificarPonto = OptionCriterioFiltroColaboradorPontoEnum.Nenhum;
             ImprimirPonto = OptionCriterioFiltroColaboradorPontoEnum.Nenhum;
             ComprovanteEmail = OptionCriterioFiltroColaboradorPontoEnum.Nenhum;
-            ExigenciaFotografia = OptionCriterioFiltroColaboradorPontoEnum.Nao;
-            ExigenciaReconhecimentoFacial = OptionCriterioFiltroColaboradorPontoEnum.Nao;
-            ExigenciaGeoLocalizacao = OptionCriterioFiltroColaboradorPontoEnum.Nao;
-            ExigenciaDistancia = OptionCriterioFiltroColaboradorPontoEnum.Nao;
-            SairAoRegistrarPonto = OptionCriterioFiltroColaboradorPontoEnum.Nao;
+            ExigenciaFotografia = OptionCriterioFiltroColaboradorPontoEnum.Nenhum;
+            ExigenciaReconhecimentoFacial = OptionCriterioFiltroColaboradorPontoEnum.Nenhum;
+            ExigenciaGeoLocalizacao = OptionCriterioFiltroColaboradorPontoEnum.Nenhum;
+            ExigenciaDistancia = OptionCriterioFiltroColaboradorPontoEnum.Nenhum;
+            SairAoRegistrarPonto = OptionCriterioFiltroColaboradorPontoEnum.Nenhum;
             
             Fabricante = OptionCriterioFiltroColaboradorPontoEnum.Nenhum;
             Administrador = OptionCriterioFiltroColaboradorPontoEnum.Nenhum;

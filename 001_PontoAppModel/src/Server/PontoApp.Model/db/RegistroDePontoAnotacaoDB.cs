@@ -7,7 +7,7 @@ namespace PontoApp.Model
     [Table("PTO_PONTO_ANOTACAO")]
     public class RegistroDePontoAnotacaoDB : IBaseEntity
     {
-        [Column("PTO_N_ID"), ForeignKey("RegistroDePontoDB"), Required()]
+        [Column("PTO_N_ID"), ForeignKey("RegistroDePonto"), Required()]
         public int RegistroDePontoId { get; set; }
 
         public RegistroDePontoDB RegistroDePonto { get; set; }
@@ -39,7 +39,7 @@ namespace PontoApp.Model
 
         public RegistroDePontoAnotacaoDB()
         {
-            RegistroDePonto = new RegistroDePontoDB();
+            RegistroDePonto = null;
             RegistroDePontoId = 0;
             RegistroDePontoAnotacaoId = 0;
             Anotacao = string.Empty;

@@ -96,7 +96,7 @@ namespace PontoApp.Model
         {
             EmpresaId = 0;
             DepartamentoId = 0;
-            Departamento = new();
+            Departamento = null;
             SetorId = 0;
             Codigo = string.Empty;
             Nome = string.Empty;

@@ -463,7 +463,7 @@ namespace PontoApp.Model
         private void Initialize()
         {
             this.EmpresaId = 0;
-            this.Empresa = new EmpresaDB();
+            this.Empresa = null;
             this.ColaboradorId = 0;
             this.Matricula = string.Empty;
             this.Nome = string.Empty;
