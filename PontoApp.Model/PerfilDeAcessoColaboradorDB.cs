@@ -10,7 +10,7 @@ namespace PontoApp.Model
         [Column("PER_N_ID", Order = 1), Required()]
         public int PerfilId { get; set; }
 
-        [NotMapped()]//nao precisa mapear no box de dados pois esta incluso em Tuplas (nao individual)
+        [NotMapped()]//nao precisa mapear no banco de dados pois esta incluso em Tuplas (nao individual)
         public string PerfilNome { get; set; }
 
         //Referencia
@@ -19,7 +19,7 @@ namespace PontoApp.Model
         [Column("COL_N_ID", Order = 2), Required()]
         public int ColaboradorId { get; set; }
  
-        [NotMapped()]//nao precisa mapear no box de dados pois esta incluso em Tuplas (nao individual)
+        [NotMapped()]//nao precisa mapear no banco de dados pois esta incluso em Tuplas (nao individual)
         public string ColaboradorNome { get; set; }
        
         //Reference

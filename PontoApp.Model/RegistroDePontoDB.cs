@@ -1,4 +1,3 @@
-/*IMPORTAÇÃO*/
 using System;
 using System.Collections.Generic;
 using System.ComponentModel.DataAnnotations;

@@ -1,4 +1,3 @@
-/*IMPORTAÇÃO*/
 using System;
 using System.ComponentModel.DataAnnotations;
 using System.ComponentModel.DataAnnotations.Schema;
