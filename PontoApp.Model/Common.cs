@@ -12,16 +12,16 @@ namespace PontoApp.Model
     {
       var meses = "Janeiro  FevereiroMarço    Abril    Maio     Junho    Julho    Agosto    Setembro Outubro  Novembro Dezembro ";
       var dias = "Domingo      Segunda-FeiraTerça-Feira  Quarta-Feira Quinta-Feira Sexta-Feira  Sábado       ";
-      var DayOfWeek = (int)dt.DayOfWeek + 1;
-      return dias.Substring(DayOfWeek * 13 - 13, 13).Trim() + ", " + dt.ToString("dd") + " de " + meses.Substring(dt.Month * 9 - 9, 9).Trim() + " de " + dt.ToString("yyyy");
+      var diaSemana = (int)dt.DayOfWeek + 1;
+      return dias.Substring(diaSemana * 13 - 13, 13).Trim() + ", " + dt.ToString("dd") + " de " + meses.Substring(dt.Month * 9 - 9, 9).Trim() + " de " + dt.ToString("yyyy");
     }
 
     public static string ObtemDataSemAnoPorExtenso(DateTime dt)
     {
       var meses = "Janeiro  FevereiroMarço    Abril    Maio     Junho    Julho    Agosto    Setembro Outubro  Novembro Dezembro ";
       var dias = "Domingo      Segunda-FeiraTerça-Feira  Quarta-Feira Quinta-Feira Sexta-Feira  Sábado       ";
-      var DayOfWeek = (int)dt.DayOfWeek + 1;
-      return dias.Substring(DayOfWeek * 13 - 13, 13).Trim() + ", " + dt.ToString("dd") + " de " + meses.Substring(dt.Month * 9 - 9, 9).Trim();
+      var diaSemana = (int)dt.DayOfWeek + 1;
+      return dias.Substring(diaSemana * 13 - 13, 13).Trim() + ", " + dt.ToString("dd") + " de " + meses.Substring(dt.Month * 9 - 9, 9).Trim();
     }
 
     public static string ObtemDataHorarioPorExtenso(DateTime dt)
@@ -32,15 +32,15 @@ namespace PontoApp.Model
     public static string ObtemDiaDaSemanaPorExtenso(DateTime dt)
     {
       var dias = "Domingo      Segunda-FeiraTerça-Feira  Quarta-Feira Quinta-Feira Sexta-Feira  Sábado       ";
-      var DayOfWeek = (int)dt.DayOfWeek + 1;
-      return dias.Substring(DayOfWeek * 13 - 13, 13).Trim();
+      var diaSemana = (int)dt.DayOfWeek + 1;
+      return dias.Substring(diaSemana * 13 - 13, 13).Trim();
     }
 
     public static string ObtemDiaDaSemanaAbreviado(DateTime dt)
     {
       var dias = "DomSegTerQuaQuiSexSáb";
-      var DayOfWeek = (int)dt.DayOfWeek + 1;
-      return dias.Substring(DayOfWeek * 3 - 3, 3).Trim();
+      var diaSemana = (int)dt.DayOfWeek + 1;
+      return dias.Substring(diaSemana * 3 - 3, 3).Trim();
     }
 
     public static string ObtemAnoMesPorExtenso(DateTime dt)
@@ -746,7 +746,7 @@ namespace PontoApp.Model
 
       if (!string.IsNullOrEmpty(pis))
       {
-        var a = new int[] { 3, 2, 9, 8, 7, 6, 5, 4, 3, 2 };
+        var multiplicador = new int[] { 3, 2, 9, 8, 7, 6, 5, 4, 3, 2 };
         if (pis.Length == 0)
         {
           return false;
@@ -765,7 +765,7 @@ namespace PontoApp.Model
         int locSoma = 0;
         for (int i = 0; i < 10; i++)
         {
-          locSoma += int.Parse(pis[i].ToString()) * a[i];
+          locSoma += int.Parse(pis[i].ToString()) * multiplicador[i];
         }
 
         var digito = locSoma % 11;
