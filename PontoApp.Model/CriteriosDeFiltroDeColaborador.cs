@@ -180,9 +180,6 @@ namespace PontoApp.Model
 
             //Permissões
 
-            
-            ExigenciaFotografia = OptionCriterioFiltroColaboradorPontoEnum.Nenhum;
-            
             ConsultarPonto = OptionCriterioFiltroColaboradorPontoEnum.Nenhum;
             RegistrarPonto = OptionCriterioFiltroColaboradorPontoEnum.Nenhum;
             JustificarPonto = OptionCriterioFiltroColaboradorPontoEnum.Nenhum;
