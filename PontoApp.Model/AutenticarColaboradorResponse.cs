@@ -17,6 +17,7 @@ namespace PontoApp.Model
 
         public AutenticarColaboradorResponse() : base()
         {
+            this.Error = new ServerError();
         }
 
     }

@@ -17,6 +17,7 @@ namespace PontoApp.Model
 
         public EmpresaResponse() : base()
         {
+            this.Error = new ServerError();
         }
     }
 }

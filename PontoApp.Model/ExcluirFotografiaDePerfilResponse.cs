@@ -19,6 +19,7 @@ namespace PontoApp.Model
 
         public ExcluirFotografiaDePerfilResponse()
         {
+            this.Error = new ServerError();
         }
     }
 }

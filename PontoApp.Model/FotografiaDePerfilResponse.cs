@@ -17,6 +17,7 @@ namespace PontoApp.Model
 
         public FotografiaDePerfilResponse() : base()
         {
+            this.Error = new ServerError();
         }
     }
 }

@@ -21,6 +21,7 @@ namespace PontoApp.Model
 
         public ListarColaboradorResponse()
         {
+            this.Error = new ServerError();
         }
     }
 }

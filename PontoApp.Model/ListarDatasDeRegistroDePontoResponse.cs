@@ -21,6 +21,7 @@ namespace PontoApp.Model
 
         public ListarDatasDeRegistroDePontoResponse()
         {
+            this.Error = new ServerError();
         }
     }
 }

@@ -22,6 +22,7 @@ namespace PontoApp.Model
 
         public ListarEmpresaResponse()
         {
+            this.Error = new ServerError();
         }
     }
 }

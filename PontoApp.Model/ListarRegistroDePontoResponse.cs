@@ -21,6 +21,7 @@ namespace PontoApp.Model
 
         public ListarRegistroDePontoResponse()
         {
+            this.Error = new ServerError();
         }
     }
 }

@@ -17,6 +17,7 @@ namespace PontoApp.Model
 
         public ParametroResponse() : base()
         {
+            this.Error = new ServerError();
         }
     }
 }

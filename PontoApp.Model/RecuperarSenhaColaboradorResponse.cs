@@ -23,6 +23,7 @@ namespace PontoApp.Model
 
         public RecuperarSenhaColaboradorResponse()
         {
+            this.Error = new ServerError();
         }
     }
 }

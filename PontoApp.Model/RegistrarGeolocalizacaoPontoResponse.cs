@@ -17,6 +17,7 @@ namespace PontoApp.Model
 
         public RegistrarGeolocalizacaoPontoResponse() : base()
         {
+            this.Error = new ServerError();
         }
 
     }

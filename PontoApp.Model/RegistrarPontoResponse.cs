@@ -17,6 +17,7 @@ namespace PontoApp.Model
 
         public RegistrarPontoResponse() : base()
         {
+            this.Error = new ServerError();
         }
     }
 }

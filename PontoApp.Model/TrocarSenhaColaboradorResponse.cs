@@ -19,6 +19,7 @@ namespace PontoApp.Model
 
         public TrocarSenhaColaboradorResponse()
         {
+            this.Error = new ServerError();
         }
     }
 }

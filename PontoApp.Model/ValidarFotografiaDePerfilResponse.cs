@@ -19,6 +19,7 @@ namespace PontoApp.Model
 
         public ValidarFotografiaDePerfilResponse()
         {
+            this.Error = new ServerError();
         }
     }
 }

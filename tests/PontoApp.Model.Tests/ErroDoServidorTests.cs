@@ -18,6 +18,9 @@ namespace PontoApp.Model.Tests
 
             IHttpResponse normal = new RegistrarPontoResponse(false);
             Assert.False(normal.Error.Exists);
+
+            IHttpResponse semArgumentos = new TrocarSenhaColaboradorResponse();
+            Assert.False(semArgumentos.Error.Exists);
         }
 
         [Fact]
