@@ -57,7 +57,9 @@ namespace PontoApp.Model
             {
                 if (!IdsPontoDeColeta.Any() &&
                     !IdsDepartamento.Any() &&
+                    !IdsColaboradorResponsavelPorDepartamento.Any() &&
                     !IdsSetor.Any() &&
+                    !IdsColaboradorResponsavelPorSetor.Any() &&
                     !ExigeFotografiaNao && !ExigeFotografiaSim &&
                     !ExigeReconhecimentoFacialNao && !ExigeReconhecimentoFacialSim &&
                     !ExigeGeoLocalizacaoNao && !ExigeGeoLocalizacaoSim &&

@@ -24,6 +24,13 @@ namespace PontoApp.Model.Tests
             filtro.IdsSetor.Add(8);
             Assert.True(filtro.ExisteAlgumCriterioDeFiltroAdidionalEspecificado);
 
+            var porResponsavel = new CriteriosDeFiltroDeRegistroDePonto();
+            porResponsavel.IdsColaboradorResponsavelPorDepartamento.Add(4);
+            Assert.True(porResponsavel.ExisteAlgumCriterioDeFiltroAdidionalEspecificado);
+            porResponsavel = new CriteriosDeFiltroDeRegistroDePonto();
+            porResponsavel.IdsColaboradorResponsavelPorSetor.Add(6);
+            Assert.True(porResponsavel.ExisteAlgumCriterioDeFiltroAdidionalEspecificado);
+
             filtro.JustificativaReprovada = true;
             Assert.True(filtro.ExisteTipoEspecificado);
         }
