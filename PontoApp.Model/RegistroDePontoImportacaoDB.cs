@@ -55,7 +55,7 @@ namespace PontoApp.Model
         [Column("PTO_D_DATA", Order = 7)]
         [DataType(DataType.DateTime)]
         [Display(Name = "Data")]
-        [DisplayFormat(DataFormatString = "{0:dd/MM/yyyy hh:mm}")]
+        [DisplayFormat(DataFormatString = "{0:dd/MM/yyyy HH:mm}")]
         [Required(ErrorMessage = "Data é obrigatória")]
         public DateTime DataCompleta { get; set; }
 

@@ -1,5 +1,7 @@
 using System;
 using System.Collections.Generic;
+using System.ComponentModel.DataAnnotations;
+using System.Globalization;
 using Xunit;
 
 namespace PontoApp.Model.Tests
@@ -40,6 +42,9 @@ namespace PontoApp.Model.Tests
             Assert.Equal(TipoRegistroDePonto.Automatico, registro.Tipo);
             Assert.Equal("Esqueci o crachá", registro.Justificativa);
             Assert.Equal("importacao", registro.UsuarioInclusao);
+
+            var formato = (DisplayFormatAttribute)Attribute.GetCustomAttribute(typeof(RegistroDePontoImportacaoDB).GetProperty(nameof(RegistroDePontoImportacaoDB.DataCompleta)), typeof(DisplayFormatAttribute));
+            Assert.Equal("10/12/2026 14:30", string.Format(CultureInfo.InvariantCulture, formato.DataFormatString, new DateTime(2026, 12, 10, 14, 30, 0)));
         }
 
         [Fact]
